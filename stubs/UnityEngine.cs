@@ -1,0 +1,47 @@
+// Stands in for Unity and the hoMove and WeaponLauncher assets; no clock runs.
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using NumericVector = System.Numerics.Vector3;
+namespace UnityEngine {
+	public class MonoBehaviour {
+		public GameObject gameObject;
+		public Transform transform => gameObject.transform;
+		public void Invoke (string method, float time) => GetType ().GetTypeInfo ().GetDeclaredMethod (method).Invoke (this, null);
+		public static GameObject Instantiate (GameObject original, Vector3 position, Quaternion rotation) {
+			var copy = new GameObject { transform = { position = position } };
+			original.components.ForEach (component => copy.Keep ((MonoBehaviour)component.MemberwiseClone ()));
+			return copy;
+		}
+		public static void Destroy (GameObject obj, float time = 0f) => obj?.SetActive (false);
+	}
+	public class Animator : MonoBehaviour { public string trigger; public void SetTrigger (string name) => trigger = name; }
+	public class Rigidbody : MonoBehaviour { public Vector3 force; public void AddForce (Vector3 push) => force = Vector3.From (force.Numeric + push.Numeric); }
+	public class GameObject {
+		internal static List<GameObject> all = new ();
+		internal List<MonoBehaviour> components = new ();
+		public string tag;
+		public bool activeSelf = true;
+		public Transform transform = new ();
+		public GameObject gameObject => this;
+		public GameObject () => all.Add (this);
+		public void SetActive (bool value) => activeSelf = value;
+		public static GameObject FindWithTag (string tag) => all.Find (found => found.activeSelf && found.tag == tag);
+		internal T Keep<T> (T component) where T : MonoBehaviour { component.gameObject = this; components.Add (component); return component; }
+		public T AddComponent<T> () where T : MonoBehaviour, new () => Keep (new T ());
+		public T GetComponent<T> () => components.OfType<T> ().FirstOrDefault ();
+		public T[] GetComponentsInChildren<T> () => components.OfType<T> ().ToArray ();
+	}
+	public class Transform { public Vector3 position, forward; public Quaternion rotation; public void LookAt (Vector3 point) => forward = Vector3.From (NumericVector.Normalize (point.Numeric - position.Numeric)); }
+	public struct Quaternion { }
+	public record struct Vector3 (float x, float y, float z) {
+		internal NumericVector Numeric => new (x, y, z);
+		internal static Vector3 From (NumericVector vector) => new (vector.X, vector.Y, vector.Z);
+		public static Vector3 operator * (Vector3 vector, float scale) => From (vector.Numeric * scale);
+		public static float Distance (Vector3 from, Vector3 to) => NumericVector.Distance (from.Numeric, to.Numeric);
+		public static Vector3 MoveTowards (Vector3 from, Vector3 to, float maxDistanceDelta) => Distance (from, to) <= maxDistanceDelta ? to : From (from.Numeric + NumericVector.Normalize (to.Numeric - from.Numeric) * maxDistanceDelta);
+	}
+	public static class Time { public static float deltaTime; }
+}
+public class hoMove : UnityEngine.MonoBehaviour { public bool moving = true; public void Stop () => moving = false; }
+public class WeaponLauncher : UnityEngine.MonoBehaviour { public int shots; public void Shoot () => shots++; }
