@@ -1,0 +1,25 @@
+using System;
+using UnityEngine;
+
+var soldier = new GameObject ();
+soldier.AddComponent<hoMove> ();
+var enemy = soldier.AddComponent<EnemyShoot> ();
+enemy.anim = soldier.AddComponent<Animator> ();
+var launcher = new GameObject ().AddComponent<WeaponLauncher> ();
+enemy.WeaponLists = new[] { launcher.gameObject, null };
+enemy.DeadAI = new GameObject ().AddComponent<Rigidbody> ().gameObject;
+Time.deltaTime = 1;
+enemy.Invoke ("Update", 0);
+var player = new GameObject { tag = "Player" };
+player.transform.forward = new (1, 0, 0);
+foreach (var x in new[] { 40, 20, 15, 5 }) {
+	player.transform.position = new (x, 0, 0);
+	enemy.Invoke ("Update", 0);
+	Console.WriteLine ($"{x}: {enemy.transform.position} {enemy.anim.trigger} {launcher.shots}");
+}
+enemy.CurrentWeapon = 1;
+enemy.LaunchWeapon ();
+enemy.onHit ();
+Console.WriteLine (enemy.anim.trigger);
+enemy.Die ();
+Console.WriteLine ($"{enemy.anim.trigger} {GameObject.all[^1].GetComponent<Rigidbody> ().force}");
