@@ -1,8 +1,8 @@
 // Stands in for Unity and the hoMove and WeaponLauncher assets; no clock runs.
+global using Vector3 = System.Numerics.Vector3;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using NumericVector = System.Numerics.Vector3;
 namespace UnityEngine {
 	public class MonoBehaviour {
 		public GameObject gameObject;
@@ -16,7 +16,7 @@ namespace UnityEngine {
 		public static void Destroy (GameObject obj, float time = 0f) => obj?.SetActive (false);
 	}
 	public class Animator : MonoBehaviour { public string trigger; public void SetTrigger (string name) => trigger = name; }
-	public class Rigidbody : MonoBehaviour { public Vector3 force; public void AddForce (Vector3 push) => force = Vector3.From (force.Numeric + push.Numeric); }
+	public class Rigidbody : MonoBehaviour { public Vector3 force; public void AddForce (Vector3 push) => force += push; }
 	public class GameObject {
 		internal static List<GameObject> all = new ();
 		internal List<MonoBehaviour> components = new ();
@@ -32,14 +32,11 @@ namespace UnityEngine {
 		public T GetComponent<T> () => components.OfType<T> ().FirstOrDefault ();
 		public T[] GetComponentsInChildren<T> () => components.OfType<T> ().ToArray ();
 	}
-	public class Transform { public Vector3 position, forward; public Quaternion rotation; public void LookAt (Vector3 point) => forward = Vector3.From (NumericVector.Normalize (point.Numeric - position.Numeric)); }
+	public class Transform { public Vector3 position, forward; public Quaternion rotation; public void LookAt (Vector3 point) => forward = Vector3.Normalize (point - position); }
 	public struct Quaternion { }
-	public record struct Vector3 (float x, float y, float z) {
-		internal NumericVector Numeric => new (x, y, z);
-		internal static Vector3 From (NumericVector vector) => new (vector.X, vector.Y, vector.Z);
-		public static Vector3 operator * (Vector3 vector, float scale) => From (vector.Numeric * scale);
-		public static float Distance (Vector3 from, Vector3 to) => NumericVector.Distance (from.Numeric, to.Numeric);
-		public static Vector3 MoveTowards (Vector3 from, Vector3 to, float maxDistanceDelta) => Distance (from, to) <= maxDistanceDelta ? to : From (from.Numeric + NumericVector.Normalize (to.Numeric - from.Numeric) * maxDistanceDelta);
+	public static class Vector3Extensions {
+		extension (Vector3 vector) { public float x => vector.X; public float y => vector.Y; public float z => vector.Z; }
+		extension (Vector3) { public static Vector3 MoveTowards (Vector3 from, Vector3 to, float maxDistanceDelta) => Vector3.Distance (from, to) <= maxDistanceDelta ? to : from + Vector3.Normalize (to - from) * maxDistanceDelta; }
 	}
 	public static class Time { public static float deltaTime; }
 }
