@@ -1,4 +1,4 @@
-// Stands in for Unity and the hoMove and WeaponLauncher assets; no clock runs.
+// Stands in for Unity and the hoMove and WeaponLauncher assets; Frame plays a frame.
 global using Vector3 = System.Numerics.Vector3;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,8 +6,16 @@ using System.Reflection;
 namespace UnityEngine {
 	public class MonoBehaviour {
 		public GameObject gameObject;
+		List<(string method, float time)> invokes = new ();
 		public Transform transform => gameObject.transform;
-		public void Invoke (string method, float time) => GetType ().GetTypeInfo ().GetDeclaredMethod (method).Invoke (this, null);
+		public void Invoke (string method, float time) => invokes.Add ((method, Time.time + time));
+		public bool IsInvoking (string method) => invokes.Exists (invoke => invoke.method == method);
+		internal void Frame () {
+			Time.time += Time.deltaTime;
+			Call ("Update");
+			foreach (var invoke in invokes.FindAll (invoke => invoke.time <= Time.time)) { invokes.Remove (invoke); Call (invoke.method); }
+		}
+		void Call (string method) => GetType ().GetTypeInfo ().GetDeclaredMethod (method).Invoke (this, null);
 		public static GameObject Instantiate (GameObject original, Vector3 position, Quaternion rotation) {
 			var copy = new GameObject { transform = { position = position } };
 			original.components.ForEach (component => copy.Keep ((MonoBehaviour)component.MemberwiseClone ()));
@@ -38,7 +46,7 @@ namespace UnityEngine {
 		extension (Vector3 vector) { public float x => vector.X; public float y => vector.Y; public float z => vector.Z; }
 		extension (Vector3) { public static Vector3 MoveTowards (Vector3 from, Vector3 to, float maxDistanceDelta) => Vector3.Distance (from, to) <= maxDistanceDelta ? to : from + Vector3.Normalize (to - from) * maxDistanceDelta; }
 	}
-	public static class Time { public static float deltaTime; }
+	public static class Time { public static float deltaTime, time; }
 }
-public class hoMove : UnityEngine.MonoBehaviour { public bool moving = true; public void Stop () => moving = false; }
+public class hoMove : UnityEngine.MonoBehaviour { public void Stop () { } }
 public class WeaponLauncher : UnityEngine.MonoBehaviour { public int shots; public void Shoot () => shots++; }
