@@ -32,7 +32,7 @@ using UnityEngine;
 						Vector3 cc = new Vector3 (Target.transform.position.x, transform.position.y, Target.transform.position.z);
 						transform.LookAt (cc);
 						// The shot fires one second after the Shoot trigger.
-						Invoke ("LaunchWeapon", 1f); 
+						if (!IsInvoking ("LaunchWeapon")) Invoke ("LaunchWeapon", 1f); 
 				} else if (Vector3.Distance (this.gameObject.transform.position, Target.transform.position) < 30f) {
 						// Halt hoMove so it does not also move the soldier while it walks toward
 						// the player.
