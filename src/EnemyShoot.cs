@@ -60,7 +60,7 @@ using UnityEngine;
 					dead = true;
 						anim.SetTrigger ("Dead");
 			GameObject mAI = null;
-			mAI = (GameObject)Instantiate (DeadAI, transform.position, transform.rotation);
+			mAI = Instantiate (DeadAI, transform.position, transform.rotation);
 						Rigidbody[] list = mAI.GetComponentsInChildren < Rigidbody > ();
 						foreach (Rigidbody xx in list) {
 								// Each ragdoll body is pushed along the player's facing direction.
