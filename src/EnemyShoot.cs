@@ -29,17 +29,17 @@ using UnityEngine;
 						anim.SetTrigger ("Shoot");
 						// Use the player's x and z at this soldier's own height, so LookAt turns
 						// only around the vertical axis.
-						Vector3 cc = new Vector3 (Target.transform.position.x, transform.position.y, Target.transform.position.z);
-						transform.LookAt (cc);
+						Vector3 aimPoint = new Vector3 (Target.transform.position.x, transform.position.y, Target.transform.position.z);
+						transform.LookAt (aimPoint);
 						// The shot fires one second after the Shoot trigger.
 						if (!IsInvoking ("LaunchWeapon")) Invoke ("LaunchWeapon", 1f); 
 				} else if (Vector3.Distance (this.gameObject.transform.position, Target.transform.position) < 30f) {
 						// Halt hoMove so it does not also move the soldier while it walks toward
 						// the player.
 						gameObject.GetComponent<hoMove> ().Stop ();
-						Vector3 cc = new Vector3 (Target.transform.position.x, transform.position.y, Target.transform.position.z);
+						Vector3 aimPoint = new Vector3 (Target.transform.position.x, transform.position.y, Target.transform.position.z);
 						transform.position = Vector3.MoveTowards (gameObject.transform.position, Target.transform.position, 2f * Time.deltaTime);
-						transform.LookAt (cc);
+						transform.LookAt (aimPoint);
 
 
 				}
@@ -62,9 +62,9 @@ using UnityEngine;
 			GameObject mAI = null;
 			mAI = Instantiate (DeadAI, transform.position, transform.rotation);
 						Rigidbody[] list = mAI.GetComponentsInChildren < Rigidbody > ();
-						foreach (Rigidbody xx in list) {
+						foreach (Rigidbody body in list) {
 								// Each ragdoll body is pushed along the player's facing direction.
-								xx.AddForce (Target.transform.forward * 1000);
+								body.AddForce (Target.transform.forward * 1000);
 
 						}
 			Destroy (shoot1);

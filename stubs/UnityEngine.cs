@@ -1,4 +1,4 @@
-// Stands in for Unity and the hoMove and WeaponLauncher assets; Frame plays a frame.
+// Stands in for Unity and the hoMove and WeaponLauncher assets.
 global using Vector3 = System.Numerics.Vector3;
 using System.Collections.Generic;
 using System.Linq;
